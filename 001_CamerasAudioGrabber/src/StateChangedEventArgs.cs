@@ -1,0 +1,29 @@
+namespace Cameras.AudioGrabber
+{
+    using Cameras.AudioGrabber.States;
+    using System;
+
+    /// <summary>
+    /// Announces the component's new state, held in a readonly field and set once at construction.
+    /// </summary>
+    public sealed class StateChangedEventArgs : System.EventArgs
+    {
+        private readonly Cameras.AudioGrabber.States.State newState;
+
+        public Cameras.AudioGrabber.States.State NewState
+        {
+            get
+            {
+                return newState;
+            }
+        }
+
+        /// <summary>
+        /// A null state is stored as given.
+        /// </summary>
+        public StateChangedEventArgs(Cameras.AudioGrabber.States.State newState)
+        {
+            this.newState = newState;
+        }
+    }
+}

@@ -1,0 +1,107 @@
+namespace ObraNor {
+    public static class RegularExpressionValidator {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool IsIPAddressOrDomainNameValid(string ipAddressOrDomainName) {
+            if (string.IsNullOrEmpty(ipAddressOrDomainName)) {
+                return false;
+            }
+            string[] ipAddressBytes = ipAddressOrDomainName.Split(new char[1] {
+                '.'
+            });
+            try
+            {
+                if (ipAddressBytes.Length == 4)
+                {
+                    global::System.Collections.Generic.IEnumerable<string> ipAddressParts = ipAddressBytes;
+                    // Char.IsNumber throws on an empty part such as "1..2.3"; the catch below
+                    // turns that into false.
+                    global::System.Func<string, bool> startsWithNumber = (e => global::System.Char.IsNumber(e, 0));
+
+
+                    // When all four parts start with a digit, this pattern alone decides the
+                    // result and the host-name check never runs.
+                    if (global::System.Linq.Enumerable.All<string>(ipAddressParts, startsWithNumber))
+                    {
+                        return global::System.Text.RegularExpressions.Regex.IsMatch(ipAddressOrDomainName, @"(?=(\d{1,3}\.){3}\d{1,3}$)((((1\d{2})|(2[0-4]\d)|(25[0-5])|(\d{1,2}))\.){4})");
+                    }
+                }
+            }
+            catch (global::System.Exception)
+            {
+                return false;
+            }
+			if (ipAddressOrDomainName.StartsWith("-") || ipAddressOrDomainName.EndsWith("-") || (ipAddressOrDomainName.Length > 98))
+			{
+				return false;
+			}
+            // Each label before a dot is 2 to 63 characters and starts and ends with a letter or
+            // digit; the last part is 2 to 6 letters, e.g. "mail.example.com".
+            return global::System.Text.RegularExpressions.Regex.IsMatch(ipAddressOrDomainName, @"^((?![1-9]--)(?!-)(?:[a-zA-Z0-9](?:(?![1-9]--)(?!-)[a-zA-Z0-9-]){0,61}[a-zA-Z0-9]\.)+)([a-zA-Z]{2,6}|(http\://)|(https\://))$");
+        }
+
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool IsMobileIdValid(string mobileId) {
+            return !string.IsNullOrEmpty(mobileId) && global::System.Text.RegularExpressions.Regex.IsMatch(mobileId, @"^\d{6,12}$");
+        }
+
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool IsIPAddressValid(string ipAddress) {
+            return !string.IsNullOrEmpty(ipAddress) && global::System.Text.RegularExpressions.Regex.IsMatch(ipAddress, @"^((1\d{2}|2[0-4]\d|25[0-5]|\d{1,2})\.){3}(1\d{2}|2[0-4]\d|25[0-5]|\d{1,2})$");
+        }
+
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool IsFileNameContainsSpecialCharacters(string fileName) {
+            // Returns true for an empty name, since the pattern needs at least one allowed
+            // character.
+            return !global::System.Text.RegularExpressions.Regex.IsMatch(fileName, @"^[a-zA-Z0-9_\-\.]+$");
+        }
+
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool IsFolderNameContainsInvalidCharacters(string folderName) {
+            // Spaces are allowed here but dots are not.
+            return !global::System.Text.RegularExpressions.Regex.IsMatch(folderName, @"^[a-zA-Z0-9_\- ]+$");
+        }
+
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool ContainsReservedKeyword(string path) {
+            return global::System.Text.RegularExpressions.Regex.IsMatch(path, @"^(\\\\\.\\)?(?i:(((CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)((\.([^\\/]+)?)?$)|([^(\\\\)]+)\\(CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)((\.([^\\/]+)?)?$)|([^(\\\\)]+)\\(CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)([\\/]([^\\/]+)?)*$))) ");
+        }
+
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static bool IsReservedKeyword(string name)
+		{
+			// Matches whole names such as "con" or "NUL.txt" with case ignored; "CONFIG" does not
+			// match.
+			return global::System.Text.RegularExpressions.Regex.IsMatch(name, @"(?i:(^(CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)((\.([^\\/]+)?)?$)))");
+		}
+
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static bool IsValidEmailAddress(string emailAddress)
+        {
+			string regexPattern=string.Format(@"^({0}){1}({2}){3}{4}{5}$",
+					/*0*/@"[_a-zA-Z0-9-]+(\.[_a-zA-Z0-9-]+)*",
+					/*1*/@"@",
+					/*2*/@"[a-zA-Z0-9-]+(\.[a-zA-Z0-9-]+)*",
+					/*3*/@"(\.",
+					/*4*/@"(([0-9]{1,3})",
+					/*5*/@"|([a-zA-Z]{2,25})))$");
+
+            return global::System.Text.RegularExpressions.Regex.IsMatch(emailAddress,regexPattern);
+        }
+
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static bool IsProxyLoginSequenceValid(string proxyLoginSequence)
+		{
+			// Seven fields in the shape a@b:c@d:8080:e@f; the fifth must be all digits.
+			return global::System.Text.RegularExpressions.Regex.IsMatch(proxyLoginSequence, @"^([^@]+)@([^:]+):([^@]+)@([^:]+):(\d+):([^@]+)@([^:]+)$");
+		}
+    }
+}
