@@ -18,11 +18,11 @@ namespace ObraNor {
                     global::System.Func<string, bool> startsWithNumber = (e => global::System.Char.IsNumber(e, 0));
 
 
-                    // When all four parts start with a digit, this pattern alone decides the
-                    // result and the host-name check never runs.
+                    // When all four parts start with a digit, the IP address check alone decides
+                    // the result and the host-name check never runs.
                     if (global::System.Linq.Enumerable.All<string>(ipAddressParts, startsWithNumber))
                     {
-                        return global::System.Text.RegularExpressions.Regex.IsMatch(ipAddressOrDomainName, @"(?=(\d{1,3}\.){3}\d{1,3}$)((((1\d{2})|(2[0-4]\d)|(25[0-5])|(\d{1,2}))\.){4})");
+                        return IsIPAddressValid(ipAddressOrDomainName);
                     }
                 }
             }
@@ -69,7 +69,7 @@ namespace ObraNor {
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool ContainsReservedKeyword(string path) {
-            return global::System.Text.RegularExpressions.Regex.IsMatch(path, @"^(\\\\\.\\)?(?i:(((CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)((\.([^\\/]+)?)?$)|([^(\\\\)]+)\\(CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)((\.([^\\/]+)?)?$)|([^(\\\\)]+)\\(CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)([\\/]([^\\/]+)?)*$))) ");
+            return global::System.Text.RegularExpressions.Regex.IsMatch(path, @"^(\\\\\.\\)?(?i:(((CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)((\.([^\\/]+)?)?$)|([^(\\\\)]+)\\(CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)((\.([^\\/]+)?)?$)|([^(\\\\)]+)\\(CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)([\\/]([^\\/]+)?)*$)))");
         }
 
 

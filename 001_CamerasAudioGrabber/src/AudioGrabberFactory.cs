@@ -1,0 +1,10 @@
+namespace Cameras.AudioGrabber
+{
+    public class AudioGrabberFactory : IAudioGrabberFactory
+    {
+        public IStatefulAudioGrabber CreateStatefulAudioGrabber(string audioDeviceId, string audioDeviceName)
+        {
+            return new StatefulAudioGrabber(new AudioGrabber(audioDeviceId));
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Cameras.AudioGrabber
+{
+    public enum AudioGrabberState
+    {
+        Idle,
+        Capturing,
+        Stopping,
+        Disposed
+    }
+}

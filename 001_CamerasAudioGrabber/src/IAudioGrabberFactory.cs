@@ -1,0 +1,7 @@
+namespace Cameras.AudioGrabber
+{
+    public interface IAudioGrabberFactory
+    {
+        IStatefulAudioGrabber CreateStatefulAudioGrabber(string audioDeviceId, string audioDeviceName);
+    }
+}

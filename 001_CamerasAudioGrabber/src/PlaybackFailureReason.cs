@@ -1,0 +1,8 @@
+namespace Cameras.AudioGrabber
+{
+    public enum PlaybackFailureReason
+    {
+        NoOutputDevice,
+        FormatNotSupported
+    }
+}

@@ -1,0 +1,8 @@
+namespace IPCameraViewer
+{
+    public interface IAudioPlayer
+    {
+        void Start(string audioDeviceId, string audioDeviceName);
+        void Stop();
+    }
+}
