@@ -114,7 +114,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// The samples of a WAV file, or none while it is missing or its header is not written yet.
+        /// The samples of a WAV file, or none while it is missing or its header is not fully written yet.
         /// </summary>
         private static byte[] ReadData(string path)
         {
@@ -127,7 +127,7 @@ namespace Tests
                     return data.Take(reader.Read(data, 0, data.Length)).ToArray();
                 }
             }
-            catch (IOException)
+            catch (Exception e) when (e is IOException || e is FormatException)
             {
                 return new byte[0];
             }
