@@ -60,7 +60,7 @@ namespace SMPCustomControls.IPAddressControl
 
         private void OnBoxKeyPress(object sender, KeyPressEventArgs e)
         {
-            // A dot right after a third digit moved on is not taken as a move past the empty box.
+            // A dot in an empty box, as typed right after a third digit moved the focus on, does not move again.
             if (e.KeyChar == '.' && ((OctetTextBox)sender).TextLength > 0)
             {
                 FocusBox(sender, 1);
