@@ -91,8 +91,9 @@ namespace PreviewLayoutManager
             get { return _currentPageNumber; }
             set
             {
-                int lastPage = Math.Max(0, (_controlList.Count - 1) / PageDivisor);
-                ShowView(Math.Max(0, Math.Min(value, lastPage)) * PageDivisor);
+                int pageSize = PageDivisor;
+                int lastPage = Math.Max(0, (_controlList.Count - 1) / pageSize);
+                ShowView(Math.Max(0, Math.Min(value, lastPage)) * pageSize);
             }
         }
 
@@ -191,7 +192,7 @@ namespace PreviewLayoutManager
         private void Arrange()
         {
             List<Rectangle> cells = LayoutCells();
-            int shown = PageSize;
+            int shown = Math.Min(cells.Count, _previewLayoutCapacity);
             SuspendLayout();
             for (int i = 0; i < _controlList.Count; i++)
             {
