@@ -10,11 +10,8 @@ namespace Cameras.AudioGrabber
         private int bitsPerSample;
         private int sampleRate;
         private int channels;
-        /// <summary>
-        /// NoInlining keeps each accessor a real call.
-        /// </summary>
-        public int BitsPerSample { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return bitsPerSample; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { bitsPerSample = value; } }
-        public int SampleRate { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return sampleRate; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { sampleRate = value; } }
-        public int Channels { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get { return channels; } [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] set { channels = value; } }
+        public int BitsPerSample { get { return bitsPerSample; } set { bitsPerSample = value; } }
+        public int SampleRate { get { return sampleRate; } set { sampleRate = value; } }
+        public int Channels { get { return channels; } set { channels = value; } }
     }
 }

@@ -1,6 +1,5 @@
 namespace ObraNor {
     public static class RegularExpressionValidator {
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool IsIPAddressOrDomainNameValid(string ipAddressOrDomainName) {
             if (string.IsNullOrEmpty(ipAddressOrDomainName)) {
                 return false;
@@ -40,19 +39,16 @@ namespace ObraNor {
         }
 
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool IsMobileIdValid(string mobileId) {
             return !string.IsNullOrEmpty(mobileId) && global::System.Text.RegularExpressions.Regex.IsMatch(mobileId, @"^\d{6,12}$");
         }
 
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool IsIPAddressValid(string ipAddress) {
             return !string.IsNullOrEmpty(ipAddress) && global::System.Text.RegularExpressions.Regex.IsMatch(ipAddress, @"^((1\d{2}|2[0-4]\d|25[0-5]|\d{1,2})\.){3}(1\d{2}|2[0-4]\d|25[0-5]|\d{1,2})$");
         }
 
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool IsFileNameContainsSpecialCharacters(string fileName) {
             // Returns true for an empty name, since the pattern needs at least one allowed
             // character.
@@ -60,20 +56,17 @@ namespace ObraNor {
         }
 
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool IsFolderNameContainsInvalidCharacters(string folderName) {
             // Spaces are allowed here but dots are not.
             return !global::System.Text.RegularExpressions.Regex.IsMatch(folderName, @"^[a-zA-Z0-9_\- ]+$");
         }
 
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool ContainsReservedKeyword(string path) {
             return global::System.Text.RegularExpressions.Regex.IsMatch(path, @"^(\\\\\.\\)?(?i:(((CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)((\.([^\\/]+)?)?$)|([^(\\\\)]+)\\(CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)((\.([^\\/]+)?)?$)|([^(\\\\)]+)\\(CON|AUX|COM[1-9]{0,3}|LPT[1-9]{0,3}|NUL|PRN)([\\/]([^\\/]+)?)*$)))");
         }
 
 
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool IsReservedKeyword(string name)
 		{
 			// Matches whole names such as "con" or "NUL.txt" with case ignored; "CONFIG" does not
@@ -82,7 +75,6 @@ namespace ObraNor {
 		}
 
 
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool IsValidEmailAddress(string emailAddress)
         {
 			string regexPattern=string.Format(@"^({0}){1}({2}){3}{4}{5}$",
@@ -97,7 +89,6 @@ namespace ObraNor {
         }
 
 
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool IsProxyLoginSequenceValid(string proxyLoginSequence)
 		{
 			// Seven fields in the shape a@b:c@d:8080:e@f; the fifth must be all digits.

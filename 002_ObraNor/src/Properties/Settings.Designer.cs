@@ -8,7 +8,6 @@ namespace ObraNor.Properties {
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
 
         public static Settings Default {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return defaultInstance;
             }
@@ -18,11 +17,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color FontRecentColor1 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["FontRecentColor1"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["FontRecentColor1"] = value;
             }
@@ -32,11 +29,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color FontRecentColor2 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["FontRecentColor2"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["FontRecentColor2"] = value;
             }
@@ -46,11 +41,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color FontRecentColor3 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["FontRecentColor3"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["FontRecentColor3"] = value;
             }
@@ -60,11 +53,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color FontRecentColor4 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["FontRecentColor4"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["FontRecentColor4"] = value;
             }
@@ -74,11 +65,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color FontRecentColor5 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["FontRecentColor5"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["FontRecentColor5"] = value;
             }
@@ -88,11 +77,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color FontRecentColor6 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["FontRecentColor6"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["FontRecentColor6"] = value;
             }
@@ -102,11 +89,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color FontRecentColor7 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["FontRecentColor7"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["FontRecentColor7"] = value;
             }
@@ -116,11 +101,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color FontRecentColor8 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["FontRecentColor8"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["FontRecentColor8"] = value;
             }
@@ -130,11 +113,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color FontRecentColor9 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["FontRecentColor9"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["FontRecentColor9"] = value;
             }
@@ -144,11 +125,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color FontSelectedColor {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["FontSelectedColor"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["FontSelectedColor"] = value;
             }
@@ -158,11 +137,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color FontRecentColor10 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["FontRecentColor10"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["FontRecentColor10"] = value;
             }
@@ -172,11 +149,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Black")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color BackgroundColor {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["BackgroundColor"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["BackgroundColor"] = value;
             }
@@ -186,11 +161,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color BackgroundRecentColor1 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["BackgroundRecentColor1"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["BackgroundRecentColor1"] = value;
             }
@@ -200,11 +173,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color BackgroundRecentColor2 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["BackgroundRecentColor2"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["BackgroundRecentColor2"] = value;
             }
@@ -214,11 +185,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color BackgroundRecentColor3 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["BackgroundRecentColor3"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["BackgroundRecentColor3"] = value;
             }
@@ -228,11 +197,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color BackgroundRecentColor4 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["BackgroundRecentColor4"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["BackgroundRecentColor4"] = value;
             }
@@ -242,11 +209,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color BackgroundRecentColor5 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["BackgroundRecentColor5"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["BackgroundRecentColor5"] = value;
             }
@@ -256,11 +221,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color BackgroundRecentColor6 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["BackgroundRecentColor6"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["BackgroundRecentColor6"] = value;
             }
@@ -270,11 +233,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color BackgroundRecentColor7 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["BackgroundRecentColor7"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["BackgroundRecentColor7"] = value;
             }
@@ -284,11 +245,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color BackgroundRecentColor8 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["BackgroundRecentColor8"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["BackgroundRecentColor8"] = value;
             }
@@ -298,11 +257,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color BackgroundRecentColor9 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["BackgroundRecentColor9"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["BackgroundRecentColor9"] = value;
             }
@@ -312,11 +269,9 @@ namespace ObraNor.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Transparent")]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public global::System.Drawing.Color BackgroundRecentColor10 {
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Color)(this["BackgroundRecentColor10"]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this["BackgroundRecentColor10"] = value;
             }
