@@ -6,7 +6,7 @@ namespace Cameras.AudioGrabber
     /// Carries one captured block of sound. The array is stored as given, not copied, so a handler
     /// sees whatever the caller later writes into it.
     /// </summary>
-    public sealed class AudioSampleGrabbedEventArgs : System.EventArgs
+    public sealed class AudioSampleGrabbedEventArgs : EventArgs
     {
         private byte[] buffer;
         private int bufferLength;

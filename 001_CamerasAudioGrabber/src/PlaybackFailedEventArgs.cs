@@ -6,7 +6,7 @@ namespace Cameras.AudioGrabber
     /// Reports why playback failed; the reason is fixed at construction because the setter is
     /// private.
     /// </summary>
-    public class PlaybackFailedEventArgs : System.EventArgs
+    public class PlaybackFailedEventArgs : EventArgs
     {
         private PlaybackFailureReason reason;
 

@@ -6,11 +6,11 @@ namespace Cameras.AudioGrabber
     /// <summary>
     /// Announces the component's new state, held in a readonly field and set once at construction.
     /// </summary>
-    public sealed class StateChangedEventArgs : System.EventArgs
+    public sealed class StateChangedEventArgs : EventArgs
     {
-        private readonly Cameras.AudioGrabber.States.State newState;
+        private readonly State newState;
 
-        public Cameras.AudioGrabber.States.State NewState
+        public State NewState
         {
             get
             {
@@ -21,7 +21,7 @@ namespace Cameras.AudioGrabber
         /// <summary>
         /// A null state is stored as given.
         /// </summary>
-        public StateChangedEventArgs(Cameras.AudioGrabber.States.State newState)
+        public StateChangedEventArgs(State newState)
         {
             this.newState = newState;
         }

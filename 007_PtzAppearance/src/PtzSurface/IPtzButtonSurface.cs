@@ -15,7 +15,7 @@ namespace PtzSurface
         /// <summary>
         /// Returns the button area under the given point, or None when no button is there.
         /// </summary>
-        PtzProviderControl.ButtonRegion HitTest(Point p);
+        ButtonRegion HitTest(Point p);
 
         /// <summary>
         /// Paints the single button area passed in onto the given graphics surface.
