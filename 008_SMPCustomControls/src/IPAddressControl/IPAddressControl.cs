@@ -79,7 +79,7 @@ namespace SMPCustomControls.IPAddressControl
         private void OnBoxTextChanged(object sender, EventArgs e)
         {
             var box = (OctetTextBox)sender;
-            if (box.TextLength == 3 && box.SelectionStart == 3)
+            if (box.TextLength == box.MaxLength && box.SelectionStart == box.MaxLength)
             {
                 FocusBox(box, 1);
             }
